@@ -1,0 +1,9 @@
+namespace Valrolix.QP8.Resources
+{
+	public class TranslationsResourcesMarker
+	{
+		public TranslationsResourcesMarker()
+		{
+		}
+	}
+}

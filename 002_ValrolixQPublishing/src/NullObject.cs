@@ -1,0 +1,6 @@
+namespace Valrolix.QPublishing
+{
+    public class NullObject
+    {
+    }
+}
