@@ -1,8 +1,5 @@
-using Valrolix.QPublishing.Resizer;
-using Valrolix.QPublishing.Info;
 using Microsoft.VisualBasic;
 
-using Valrolix.QPublishing.OnScreen;
 using System.Data.SqlClient;
 using System.Web;
 namespace Valrolix.QPublishing.Database
