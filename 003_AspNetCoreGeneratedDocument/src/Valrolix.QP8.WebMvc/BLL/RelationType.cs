@@ -1,0 +1,7 @@
+namespace Valrolix.QP8.BLL
+{
+    public enum RelationType
+    {
+        OneToMany
+    }
+}

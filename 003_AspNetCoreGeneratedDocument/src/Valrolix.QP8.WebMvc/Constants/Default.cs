@@ -1,0 +1,7 @@
+namespace Valrolix.QP8.Constants
+{
+    public static class Default
+    {
+        public const int GridPageSize = 20;
+    }
+}
