@@ -115,7 +115,7 @@ public class WebAppTests : IClassFixture<WebApplicationFactory<Program>>
 			"<script type=\"text/html\" id=\"t4_Data_AdditionalNamespaceItems_template\">",
 			"<span class=\"text\">Add namespace</span>",
 			"<form action=\"/PageTemplate/Properties?tabId=t4&amp;parentEntityId=0&amp;Data.Id=9\"",
-			"<div class=\"lockingInfo\">Locked by anyone else</div>",
+			"<div class=\"lockingInfo\">Locked by another user</div>",
 			"<legend>Basic parameters</legend>",
 			"id=\"t4_Data_Name\" name=\"Data.Name\" type=\"text\" value=\"Main\"",
 			"id=\"t4_Data_NetTemplateName\"",
