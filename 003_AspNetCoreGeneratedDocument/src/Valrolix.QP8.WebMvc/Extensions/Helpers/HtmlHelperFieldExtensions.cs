@@ -76,7 +76,7 @@ namespace Valrolix.QP8.WebMvc.Extensions.Helpers
             var values = ((IEnumerable)expression.Compile()(html.ViewData.Model)).Cast<object>()
                 .Select(value => Convert.ToString(value, CultureInfo.InvariantCulture)).ToList();
             var items = list.Select(item => new SelectListItem(item.Text, item.Value, values.Contains(item.Value)));
-            var picker = HtmlHelpersExtensions.ItemPicker(html.UniqueId(html.IdFor(expression)), html.NameFor(expression), items, true, new ControlOptions(), args);
+            var picker = HtmlHelpersExtensions.ItemPicker(html.FieldId(expression), html.NameFor(expression), items, true, new ControlOptions(), args);
             return html.Field(expression, picker);
         }
 
@@ -86,7 +86,7 @@ namespace Valrolix.QP8.WebMvc.Extensions.Helpers
         /// </summary>
         public static IHtmlContent AggregationListFieldFor<TModel, TItem>(this IHtmlHelper<TModel> html, Expression<Func<TModel, List<TItem>>> expression, IEnumerable<TItem> list, string fields)
         {
-            var id = html.UniqueId(html.IdFor(expression));
+            var id = html.FieldId(expression);
             var name = html.NameFor(expression);
             var properties = fields.Split(',').Select(field => typeof(TItem).GetProperty(field.Trim())).ToList();
             var container = new TagBuilder("div");
@@ -113,9 +113,17 @@ namespace Valrolix.QP8.WebMvc.Extensions.Helpers
         internal static Dictionary<string, object> ControlAttributes<TModel, TValue>(this IHtmlHelper<TModel> html, Expression<Func<TModel, TValue>> expression, Dictionary<string, object> htmlAttributes, string cssClass)
         {
             var attributes = new Dictionary<string, object>(htmlAttributes ?? new Dictionary<string, object>());
-            attributes.TryAdd("id", html.UniqueId(html.IdFor(expression)));
+            attributes.TryAdd("id", html.FieldId(expression));
             attributes.TryAdd("class", cssClass);
             return attributes;
+        }
+
+        /// <summary>
+        /// The id of a field's control, which its label points to: the unique id of the expression's id.
+        /// </summary>
+        private static string FieldId<TModel, TValue>(this IHtmlHelper<TModel> html, Expression<Func<TModel, TValue>> expression)
+        {
+            return html.UniqueId(html.IdFor(expression));
         }
 
         /// <summary>
@@ -125,7 +133,7 @@ namespace Valrolix.QP8.WebMvc.Extensions.Helpers
         {
             var row = new HtmlContentBuilder();
             row.AppendHtml("<dl class=\"row\"><dt class=\"label\">");
-            row.AppendHtml(html.QpLabel(html.UniqueId(html.IdFor(expression)), html.DisplayNameFor(expression)));
+            row.AppendHtml(html.QpLabel(html.FieldId(expression), html.DisplayNameFor(expression)));
             row.AppendHtml("</dt><dd class=\"field\">");
             row.AppendHtml(control);
             return row.AppendHtml("</dd></dl>");
