@@ -198,7 +198,7 @@ public class WebAppTests : IClassFixture<WebApplicationFactory<Program>>
 			"{ field: 'Created', title: 'Created' }",
 			"{ field: 'Modified', title: 'Modified' }",
 			"{ field: 'LastModifiedByLogin', title: 'Last modified by' }",
-			"url: '/Workflow/_Index?tabId=t5&amp;parentEntityId=12'",
+			"url: '/Workflow/_Index?tabId=t5\\u0026parentEntityId=12'",
 			"pageSize: 20,",
 			"</div>",
 			"[{\"tabId\":\"t5\",\"parentEntityId\":12,\"entityId\":null}]");
@@ -237,7 +237,7 @@ public class WebAppTests : IClassFixture<WebApplicationFactory<Program>>
 			"id=\"t6_Thumbs\"",
 			"id=\"t6_GridContainer\"",
 			"<div id=\"t6_Grid\"></div>",
-			"url: '/Site/_Files?objectName=t6&amp;parentEntityId=3'",
+			"url: '/Site/_Files?objectName=t6\\u0026parentEntityId=3'",
 			"$('#t6_Splitter').tSplitter(",
 			"[{\"tabId\":\"t6\",\"parentEntityId\":3,\"entityId\":null}]",
 			"<script data-context_object_name=\"siteLibrary\" type=\"text/javascript\">initForm();</script>");
@@ -247,8 +247,9 @@ public class WebAppTests : IClassFixture<WebApplicationFactory<Program>>
 	[Fact]
 	public async Task LibraryFilteredByFileTypeAndAllowingUpload()
 	{
-		var html = await Get("/Library/Index?tabId=t6&FilterFileTypeId=1&AllowUpload=true&FileTypes[0].Value=1&FileTypes[0].Text=Images");
+		var html = await Get("/Library/Index?tabId=t6&FilterFileTypeId=2&AllowUpload=true&FileTypes[0].Value=1&FileTypes[0].Text=Images&FileTypes[1].Value=2&FileTypes[1].Text=Documents");
 		Assert.Contains("<select class=\"l-fileTypeList \" disabled=\"disabled\" id=\"t6_fileTypeDropDownList\"", html);
+		AssertInOrder(html, "<option value=\"1\">Images</option>", "<option selected=\"selected\" value=\"2\">Documents</option>");
 		AssertInOrder(html, "id=\"t6_resetFilterButton\"", "id=\"t6_upload_pl_cont_libr\"", "id=\"t6_upload_pl_libr_btn\"", "<input type=\"button\" value=\"Upload\" />", "</form>");
 	}
 

@@ -267,8 +267,9 @@ namespace AspNetCoreGeneratedDocument
             WriteLiteral("\' },\r\n              ],\r\n              dataSource: {\r\n                transport: {\r\n                  read: {\r\n                    url: \'");
 #nullable restore
             // The grid reads its rows from the _Files action of ControllerName. TabId is passed as
-            // objectName and ParentEntityId as parentEntityId.
-            Write(Url.Action("_Files", Model.ControllerName, new { objectName = Model.TabId, parentEntityId = Model.ParentEntityId }));
+            // objectName and ParentEntityId as parentEntityId. The URL stands in a script's string,
+            // so it is JavaScript-encoded: HTML encoding would send its & as &amp;.
+            WriteLiteral(global::System.Text.Encodings.Web.JavaScriptEncoder.Default.Encode(Url.Action("_Files", Model.ControllerName, new { objectName = Model.TabId, parentEntityId = Model.ParentEntityId })));
 #nullable disable
             WriteLiteral(@"',
                   },
