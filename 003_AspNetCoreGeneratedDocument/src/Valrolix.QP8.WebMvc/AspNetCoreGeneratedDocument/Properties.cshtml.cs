@@ -60,7 +60,7 @@ namespace AspNetCoreGeneratedDocument
 WriteLiteral("\r\n<script type=\"text/html\"");
             BeginWriteAttribute("id", " id=\"", 136, "\"", 197, 1);
 #nullable restore
-#line (1,141)-(1,197) 1 "availableLocales"
+#line (1,141)-(1,197) 1 "/Views/PageTemplate/Properties.cshtml"
 WriteAttributeValue("", 141, Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.UniqueId(Html, "Data_AdditionalNamespaceItems_template", -1), 141, 56, false);
 
 #line default
@@ -69,7 +69,7 @@ WriteAttributeValue("", 141, Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFi
             EndWriteAttribute();
             WriteLiteral(">\r\n\t<span data-bind=\"click: addItem\">\r\n        ");
 #nullable restore
-#line (3,9)-(3,72) 1 "availableLocales"
+#line (3,9)-(3,72) 1 "/Views/PageTemplate/Properties.cshtml"
 // The add link sits inside the click: addItem span, so clicking it adds a row on the client
 // without a round trip.
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelpersExtensions.SimpleAddActionLink(Html, Valrolix.QP8.Resources.TemplateStrings.AddNamespace));
@@ -82,7 +82,7 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelpersExtensions.SimpleAddActi
             WriteLiteral("\r\n\t</span>\r\n\t<table>\r\n\t\t<thead>\r\n\t\t\t<tr>\r\n\t\t\t\t<td/>\r\n\t\t\t\t<td></td>\r\n\t\t\t\t<td></td>\r\n\t\t\t</tr>\r\n\t\t</thead>\r\n\t\t<tbody data-bind =\"foreach: items\">\r\n\t\t\t<tr>\r\n\t\t\t\t<td data-bind=\"text: $index() + 1\"></td>\r\n\t\t\t\t<td> <input class=\"textbox\" data-bind=\"value: Name, event: { change: $root.onItemChanged }, css: { \'input-validation-error\': Invalid}\"></td>\r\n\t\t\t\t<td> <img");
             BeginWriteAttribute("src", " src=\"", 658, "\"", 715, 1);
 #nullable restore
-#line (12,12)-(12,63) 1 "availableLocales"
+#line (12,12)-(12,63) 1 "/Views/PageTemplate/Properties.cshtml"
 WriteAttributeValue("", 664, Url.Content("~/Static/QP8/icons/16x16/delete.gif"), 664, 51, false);
 
 #line default
@@ -91,7 +91,7 @@ WriteAttributeValue("", 664, Url.Content("~/Static/QP8/icons/16x16/delete.gif"),
             EndWriteAttribute();
             WriteLiteral(" data-bind=\"click: $root.removeItem\"/></td>\r\n\t\t\t</tr>\r\n\t\t</tbody>\r\n\t</table>\r\n</script>\r\n\r\n");
 #nullable restore
-#line (17,2)-(17,51) 1 "availableLocales"
+#line (17,2)-(17,51) 1 "/Views/PageTemplate/Properties.cshtml"
 // The tab form stays open until the using block is disposed. Every field group and all three
 // partials must sit inside it to be posted, and the init script below is written after it closes.
 using (Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperTabFormExtensions.BeginTabForm(Html, Model, null, null, null)) {
@@ -123,7 +123,7 @@ using (Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperTabFormExtensions.BeginT
             __tagHelperExecutionContext = __tagHelperScopeManager.End();
             WriteLiteral("\r\n");
 #nullable restore
-#line (19,3)-(19,75) 1 "availableLocales"
+#line (19,3)-(19,75) 1 "/Views/PageTemplate/Properties.cshtml"
     // Disposing each field group closes its fieldset. The groups' nesting is the order they appear
     // on screen.
     using (Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldGroupExtensions.BeginFieldGroup(Html, Valrolix.QP8.Resources.NotificationStrings.BasicParameters)) {
@@ -132,14 +132,14 @@ using (Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperTabFormExtensions.BeginT
 #line hidden
 #nullable disable
 #nullable restore
-#line (20,1)-(20,142) 1 "availableLocales"
+#line (20,1)-(20,142) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, s => s.Data.Name));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (21,2)-(21,144) 1 "availableLocales"
+#line (21,2)-(21,144) 1 "/Views/PageTemplate/Properties.cshtml"
 // Like every SiteIsDotNet check below, this one is evaluated once per render. Switching the site
 // type needs a reload to show or hide these fields.
 if (Model.Data.SiteIsDotNet) {
@@ -148,35 +148,35 @@ if (Model.Data.SiteIsDotNet) {
 #line hidden
 #nullable disable
 #nullable restore
-#line (22,2)-(22,152) 1 "availableLocales"
+#line (22,2)-(22,152) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, s => s.Data.NetTemplateName));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (23,4)-(23,5) 1 "availableLocales"
+#line (23,4)-(23,5) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (24,2)-(24,145) 1 "availableLocales"
+#line (24,2)-(24,145) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextAreaFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, s => s.Data.Description));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (25,2)-(25,144) 1 "availableLocales"
+#line (25,2)-(25,144) 1 "/Views/PageTemplate/Properties.cshtml"
 if (Model.Data.SiteIsDotNet) {
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (26,2)-(26,235) 1 "availableLocales"
+#line (26,2)-(26,235) 1 "/Views/PageTemplate/Properties.cshtml"
 // NetLanguageId is nullable, so the select may post no language. Its options come from
 // Model.Languages.
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.SelectFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, int?>(Html, model => model.Data.NetLanguageId, Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelpersExtensions.List(Html, Model.Languages)));
@@ -185,21 +185,21 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.SelectFie
 #line hidden
 #nullable disable
 #nullable restore
-#line (27,4)-(27,5) 1 "availableLocales"
+#line (27,4)-(27,5) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (28,2)-(28,151) 1 "availableLocales"
+#line (28,2)-(28,151) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, s => s.Data.TemplateFolder));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (29,1)-(29,160) 1 "availableLocales"
+#line (29,1)-(29,160) 1 "/Views/PageTemplate/Properties.cshtml"
 // The stored-version limit is bounded by the numeric arguments passed here. Server-side rules must
 // agree with them, since the widget only constrains input in the browser.
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.NumericFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, int>(Html, s => s.Data.MaxNumOfFormatStoredVersions, 0, 100, 0));
@@ -208,28 +208,28 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.NumericFi
 #line hidden
 #nullable disable
 #nullable restore
-#line (30,1)-(30,151) 1 "availableLocales"
+#line (30,1)-(30,151) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.CheckBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel>(Html, s => s.Data.SendNocacheHeaders));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (31,3)-(31,4) 1 "availableLocales"
+#line (31,3)-(31,4) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (33,3)-(33,74) 1 "availableLocales"
+#line (33,3)-(33,74) 1 "/Views/PageTemplate/Properties.cshtml"
     using (Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldGroupExtensions.BeginFieldGroup(Html, Valrolix.QP8.Resources.TemplateStrings.Format)) {
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (34,1)-(34,428) 1 "availableLocales"
+#line (34,1)-(34,428) 1 "/Views/PageTemplate/Properties.cshtml"
 // The presentation body and its preview carry data-is_presentation true and the hta-htmlTextArea
 // class. The code-behind editors carry false and a highlight class chosen from NetLanguageId
 // instead. data-format_id is always null in this form, and the site, template and language ids
@@ -240,7 +240,7 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextAreaF
 #line hidden
 #nullable disable
 #nullable restore
-#line (35,3)-(35,31) 1 "availableLocales"
+#line (35,3)-(35,31) 1 "/Views/PageTemplate/Properties.cshtml"
 // Code-behind exists only for .NET sites, so non-.NET templates post only the presentation body.
 if(Model.Data.SiteIsDotNet) {
 
@@ -248,7 +248,7 @@ if(Model.Data.SiteIsDotNet) {
 #line hidden
 #nullable disable
 #nullable restore
-#line (36,1)-(36,385) 1 "availableLocales"
+#line (36,1)-(36,385) 1 "/Views/PageTemplate/Properties.cshtml"
 // SelectMode's result is appended after a trailing space in the class string. The editor's
 // highlighting therefore follows the language selected when the page was rendered, not a later
 // change in the dropdown.
@@ -258,14 +258,14 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextAreaF
 #line hidden
 #nullable disable
 #nullable restore
-#line (37,3)-(37,4) 1 "availableLocales"
+#line (37,3)-(37,4) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (48,4)-(48,493) 1 "availableLocales"
+#line (48,4)-(48,493) 1 "/Views/PageTemplate/Properties.cshtml"
 // The lambda is a template that HtmlFieldFor renders when it chooses. PushWriter sends its markup
 // into the writer handed to the HelperResult, and the PopWriter below must always follow. Without
 // that pairing, everything after it would go to the wrong writer.
@@ -277,7 +277,7 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.HtmlField
 #nullable disable
             WriteLiteral("<div class=\"qp-expandedContent\">\r\n\t\t\t\t\t");
 #nullable restore
-#line (51,6)-(51,449) 1 "availableLocales"
+#line (51,6)-(51,449) 1 "/Views/PageTemplate/Properties.cshtml"
     // The preview textarea repeats the main template body's data attributes and classes, so both
     // editors are set up alike. Keep the two dictionaries in step.
     Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelpersExtensions.QpTextAreaFor(Html, s => s.Data.PreviewTemplateBody, new Dictionary<string, object>{ { "class", "textbox codeBehind hta-htmlTextArea highlightedTextarea" }, { "data-template_id", Model.Data.Id }, { "data-format_id", null }, { "data-is_presentation", true }, { "data-net_language", Model.Data.NetLanguageId }, { "data-site_id", Model.Data.SiteId } }));
@@ -288,7 +288,7 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.HtmlField
             WriteLiteral("\r\n\t\t\t\t</div>\r\n");
             PopWriter();
 #nullable restore
-#line (53,5)-(53,9) 1 "availableLocales"
+#line (53,5)-(53,9) 1 "/Views/PageTemplate/Properties.cshtml"
 })));
 
 #line default
@@ -296,7 +296,7 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.HtmlField
 #nullable disable
 if (Model.Data.SiteIsDotNet) {
 #nullable restore
-#line (55,35)-(55,485) 1 "availableLocales"
+#line (55,35)-(55,485) 1 "/Views/PageTemplate/Properties.cshtml"
 // Same Push/PopWriter pairing as the template preview above. It applies here to the code-behind
 // preview, which exists only for .NET sites.
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.HtmlFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, s => s.Data.PreviewCodeBehind, item => new HelperResult(async (__razor_template_writer) => {
@@ -307,7 +307,7 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.HtmlField
 #nullable disable
             WriteLiteral("<div class=\"qp-expandedContent\">\r\n\t\t\t\t\t");
 #nullable restore
-#line (57,6)-(57,498) 1 "availableLocales"
+#line (57,6)-(57,498) 1 "/Views/PageTemplate/Properties.cshtml"
     // This must match the code-behind editor's attributes above, including the SelectMode class.
     Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelpersExtensions.QpTextAreaFor(Html, s => s.Data.PreviewCodeBehind, new Dictionary<string, object>{ { "class", "textbox codeBehind highlightedTextarea " + Valrolix.QP8.WebMvc.Extensions.Helpers.HighlightModeSelectHelper.SelectMode(Model.Data.NetLanguageId) }, { "data-template_id", Model.Data.Id }, { "data-format_id", null }, { "data-is_presentation", false }, { "data-net_language", Model.Data.NetLanguageId }, { "data-site_id", Model.Data.SiteId } }));
 
@@ -317,7 +317,7 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.HtmlField
             WriteLiteral("\r\n\t\t\t\t</div>\r\n");
             PopWriter();
 #nullable restore
-#line (59,5)-(59,9) 1 "availableLocales"
+#line (59,5)-(59,9) 1 "/Views/PageTemplate/Properties.cshtml"
 })));
 
 #line default
@@ -330,21 +330,21 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.HtmlField
 // not posted.
 if (Model.Data.SiteIsDotNet) {
 #nullable restore
-#line (62,2)-(62,63) 1 "availableLocales"
+#line (62,2)-(62,63) 1 "/Views/PageTemplate/Properties.cshtml"
     using (Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldGroupExtensions.BeginFieldGroup(Html, Valrolix.QP8.Resources.TemplateStrings.ViewStateParameters)) {
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (63,1)-(63,146) 1 "availableLocales"
+#line (63,1)-(63,146) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.CheckBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel>(Html, s => s.Data.EnableViewstate));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (64,3)-(64,18) 1 "availableLocales"
+#line (64,3)-(64,18) 1 "/Views/PageTemplate/Properties.cshtml"
 // The "apply to existing" choice appears only when editing a saved template. New templates never
 // render it.
 if (!Model.IsNew) {
@@ -353,42 +353,42 @@ if (!Model.IsNew) {
 #line hidden
 #nullable disable
 #nullable restore
-#line (65,1)-(65,158) 1 "availableLocales"
+#line (65,1)-(65,158) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.CheckBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel>(Html, s => s.Data.ApplyToExistingPagesAndObjects));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (66,5)-(66,6) 1 "availableLocales"
+#line (66,5)-(66,6) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (67,3)-(67,4) 1 "availableLocales"
+#line (67,3)-(67,4) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (69,3)-(69,60) 1 "availableLocales"
+#line (69,3)-(69,60) 1 "/Views/PageTemplate/Properties.cshtml"
     using (Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldGroupExtensions.BeginFieldGroup(Html, Valrolix.QP8.Resources.TemplateStrings.DataBinding)) {
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (70,1)-(70,143) 1 "availableLocales"
+#line (70,1)-(70,143) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.CheckBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel>(Html, s => s.Data.DisableDatabind));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (71,3)-(71,18) 1 "availableLocales"
+#line (71,3)-(71,18) 1 "/Views/PageTemplate/Properties.cshtml"
 // The same rule as for view state: the choice to push data-binding settings to existing objects
 // appears only for saved templates.
 if (!Model.IsNew) {
@@ -397,42 +397,42 @@ if (!Model.IsNew) {
 #line hidden
 #nullable disable
 #nullable restore
-#line (72,1)-(72,150) 1 "availableLocales"
+#line (72,1)-(72,150) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.CheckBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel>(Html, s => s.Data.ApplyToExistingObjects));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (73,5)-(73,6) 1 "availableLocales"
+#line (73,5)-(73,6) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (74,3)-(74,4) 1 "availableLocales"
+#line (74,3)-(74,4) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (75,3)-(75,69) 1 "availableLocales"
+#line (75,3)-(75,69) 1 "/Views/PageTemplate/Properties.cshtml"
     using (Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldGroupExtensions.BeginFieldGroup(Html, Valrolix.QP8.Resources.TemplateStrings.PagesInheritance)) {
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (76,1)-(76,147) 1 "availableLocales"
+#line (76,1)-(76,147) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, s => s.Data.CustomClassForPages));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (77,3)-(77,18) 1 "availableLocales"
+#line (77,3)-(77,18) 1 "/Views/PageTemplate/Properties.cshtml"
 // The override for page settings is offered only for saved templates.
 if (!Model.IsNew) {
 
@@ -440,63 +440,63 @@ if (!Model.IsNew) {
 #line hidden
 #nullable disable
 #nullable restore
-#line (78,1)-(78,151) 1 "availableLocales"
+#line (78,1)-(78,151) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.CheckBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel>(Html, s => s.Data.OverridePageSettings));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (79,5)-(79,6) 1 "availableLocales"
+#line (79,5)-(79,6) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (80,3)-(80,4) 1 "availableLocales"
+#line (80,3)-(80,4) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (81,3)-(81,71) 1 "availableLocales"
+#line (81,3)-(81,71) 1 "/Views/PageTemplate/Properties.cshtml"
     using (Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldGroupExtensions.BeginFieldGroup(Html, Valrolix.QP8.Resources.TemplateStrings.ControlsInheritance)) {
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (82,1)-(82,151) 1 "availableLocales"
+#line (82,1)-(82,151) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, s => s.Data.TemplateCustomClass));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (83,1)-(83,149) 1 "availableLocales"
+#line (83,1)-(83,149) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, s => s.Data.CustomClassForGenerics));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (84,1)-(84,151) 1 "availableLocales"
+#line (84,1)-(84,151) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, s => s.Data.CustomClassForContainers));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (85,1)-(85,148) 1 "availableLocales"
+#line (85,1)-(85,148) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.TextBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, s => s.Data.CustomClassForForms));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (87,3)-(87,18) 1 "availableLocales"
+#line (87,3)-(87,18) 1 "/Views/PageTemplate/Properties.cshtml"
 // The override for object settings is offered only for saved templates.
 if (!Model.IsNew) {
 
@@ -504,28 +504,28 @@ if (!Model.IsNew) {
 #line hidden
 #nullable disable
 #nullable restore
-#line (88,1)-(88,155) 1 "availableLocales"
+#line (88,1)-(88,155) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.CheckBoxFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel>(Html, s => s.Data.OverrideObjectSettings));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (89,5)-(89,6) 1 "availableLocales"
+#line (89,5)-(89,6) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (91,3)-(91,32) 1 "availableLocales"
+#line (91,3)-(91,32) 1 "/Views/PageTemplate/Properties.cshtml"
 if(Model.Data.SiteIsDotNet) {
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (92,1)-(92,220) 1 "availableLocales"
+#line (92,1)-(92,220) 1 "/Views/PageTemplate/Properties.cshtml"
 // "Name" is the property each list row edits, matching the value: Name binding in the script
 // template at the top. Changing one without the other leaves rows blank.
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.AggregationListFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, Valrolix.QP8.BLL.Helpers.AdditionalNamespace>(Html, s => s.Data.AdditionalNamespaceItems, Model.Data.AdditionalNamespaceItems, "Name"));
@@ -534,14 +534,14 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.Aggregati
 #line hidden
 #nullable disable
 #nullable restore
-#line (93,3)-(93,4) 1 "availableLocales"
+#line (93,3)-(93,4) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (94,3)-(94,4) 1 "availableLocales"
+#line (94,3)-(94,4) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
@@ -549,7 +549,7 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.Aggregati
 #nullable disable
 }
 #nullable restore
-#line (96,3)-(96,82) 1 "availableLocales"
+#line (96,3)-(96,82) 1 "/Views/PageTemplate/Properties.cshtml"
     // Charset and locale are shown for every site type, outside all SiteIsDotNet checks. Charset
     // binds a string and Locale an int, each listed from its own model collection.
     using (Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldGroupExtensions.BeginFieldGroup(Html, Valrolix.QP8.Resources.TemplateStrings.RegionalAndLanguageSettings)) {
@@ -558,21 +558,21 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.Aggregati
 #line hidden
 #nullable disable
 #nullable restore
-#line (97,1)-(97,217) 1 "availableLocales"
+#line (97,1)-(97,217) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.SelectFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, string>(Html, model => model.Data.Charset, Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelpersExtensions.List(Html, Model.Charsets)));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (98,1)-(98,213) 1 "availableLocales"
+#line (98,1)-(98,213) 1 "/Views/PageTemplate/Properties.cshtml"
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.SelectFieldFor<Valrolix.QP8.WebMvc.ViewModels.PageTemplate.PageTemplateViewModel, int>(Html, model => model.Data.Locale, Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelpersExtensions.List(Html, Model.Locales)));
 
 #line default
 #line hidden
 #nullable disable
 #nullable restore
-#line (99,3)-(99,4) 1 "availableLocales"
+#line (99,3)-(99,4) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
@@ -618,7 +618,7 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.SelectFie
             __tagHelperExecutionContext = __tagHelperScopeManager.End();
             WriteLiteral("\r\n");
 #nullable restore
-#line (101,1)-(101,2) 1 "availableLocales"
+#line (101,1)-(101,2) 1 "/Views/PageTemplate/Properties.cshtml"
 }
 
 #line default
@@ -626,7 +626,7 @@ Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperFieldExtensions.SelectFie
 #nullable disable
 WriteLiteral("\r\n");
 #nullable restore
-#line (103,1)-(103,68) 1 "availableLocales"
+#line (103,1)-(103,68) 1 "/Views/PageTemplate/Properties.cshtml"
 // The init script is written after the tab form has closed, so it follows all field markup in the
 // response.
 Write(Valrolix.QP8.WebMvc.Extensions.Helpers.HtmlHelperPageExtensions.PrepareAndRunInitScript(Html, Model));
